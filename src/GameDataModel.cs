@@ -1,0 +1,8 @@
+namespace OnlineCasinoModel
+{
+    public class GameDataModel
+    {
+        public string  Bet { get; set; }
+        public string LoginToken { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace OnlineCasinoModel
+{
+    public class LogModel
+    {
+        #region public props
+        public string LogMessage { get; set; }
+        #endregion
+    }
+}
