@@ -1,3 +1,5 @@
+using System;
+using System.Security.Cryptography;
 using FluentValidation;
 using FluentValidation.Attributes;
 
@@ -6,6 +8,8 @@ namespace OnlineCasinoModel
     [Validator(typeof(LoginModelValidation))]
     public class LoginModel
     {
+        private string _authenticationToken;
+
         #region PUBLIC PROPS
         public string Email { get; set; }
         public string Password { get; set; }
@@ -13,7 +17,7 @@ namespace OnlineCasinoModel
         {
             get
             {
-                return Email + Password;
+                return _authenticationToken ??= Convert.ToHexString(RandomNumberGenerator.GetBytes(32));
             }
         }
         #endregion

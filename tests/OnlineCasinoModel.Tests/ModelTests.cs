@@ -21,9 +21,12 @@ namespace OnlineCasinoModel.Tests
         }
 
         [Fact]
-        public void AuthenticationTokenIsEmailFollowedByPassword()
+        public void AuthenticationTokenIsRandomStableAndHoldsNoCredentials()
         {
-            Assert.Equal("a@b.comsecret", new LoginModel { Email = "a@b.com", Password = "secret" }.AuthenticationToken);
+            var login = new LoginModel { Email = "a@b.com", Password = "secret" };
+            Assert.Equal(login.AuthenticationToken, login.AuthenticationToken);
+            Assert.DoesNotContain("secret", login.AuthenticationToken);
+            Assert.NotEqual(login.AuthenticationToken, new LoginModel { Email = "a@b.com", Password = "secret" }.AuthenticationToken);
         }
 
         [Fact]
